@@ -1,0 +1,13 @@
+namespace Core.SimpleViews.CycleCount.Models;
+
+public class CycleCountViewModel
+{
+}
+
+public class CycleCountLocationViewModel
+{
+}
+
+public class CycleCountItemViewModel
+{
+}

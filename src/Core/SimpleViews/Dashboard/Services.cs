@@ -1,0 +1,9 @@
+namespace Core.SimpleViews.Dashboard.Services;
+
+public interface IDashboardService
+{
+}
+
+public class DashboardService : IDashboardService
+{
+}

@@ -1,0 +1,5 @@
+namespace Core.SimpleViews.Dashboard.ViewModels;
+
+public class DashboardViewModel
+{
+}

@@ -1,0 +1,5 @@
+namespace Core.SimpleViews.Dashboard.Views;
+
+public class DashboardPage : ContentPage
+{
+}

@@ -1,0 +1,9 @@
+namespace Core.SimpleViews.Inventory.ViewModels;
+
+public class InventoryViewModel
+{
+}
+
+public class LocationBreakdownViewModel
+{
+}

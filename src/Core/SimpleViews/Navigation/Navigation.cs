@@ -1,0 +1,9 @@
+namespace Core.SimpleViews.Navigation;
+
+public interface INavigationService
+{
+}
+
+public class NavigationService : INavigationService
+{
+}

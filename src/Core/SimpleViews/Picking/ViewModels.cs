@@ -1,0 +1,9 @@
+namespace Core.SimpleViews.Picking.ViewModels;
+
+public class PickingViewModel
+{
+}
+
+public class PickItemViewModel
+{
+}

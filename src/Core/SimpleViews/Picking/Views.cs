@@ -1,0 +1,9 @@
+namespace Core.SimpleViews.Picking.Views;
+
+public class PickingPage : ContentPage
+{
+}
+
+public class PickItemPage : ContentPage
+{
+}

@@ -1,0 +1,13 @@
+namespace Core.SimpleViews.Receiving.ViewModels;
+
+public class ReceivablesViewModel
+{
+}
+
+public class ReceiveDetailViewModel
+{
+}
+
+public class ReceiveWithoutPOViewModel
+{
+}

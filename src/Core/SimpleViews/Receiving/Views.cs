@@ -1,0 +1,13 @@
+namespace Core.SimpleViews.Receiving.Views;
+
+public class ReceivePage : ContentPage
+{
+}
+
+public class ReceiveDetailsPage : ContentPage
+{
+}
+
+public class ReceiveWithoutPOPage : ContentPage
+{
+}

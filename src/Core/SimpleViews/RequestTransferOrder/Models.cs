@@ -1,0 +1,9 @@
+namespace Core.SimpleViews.RequestTransferOrder.Models;
+
+public class RequestTransferOrderViewModel
+{
+}
+
+public class RequestTransferOrderDetailsViewModel
+{
+}

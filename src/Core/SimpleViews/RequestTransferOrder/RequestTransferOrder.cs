@@ -1,0 +1,9 @@
+namespace Core.SimpleViews.RequestTransferOrder;
+
+public class RequestTransferOrderPage : ContentPage
+{
+}
+
+public class RequestTransferOrderDetailsPage : ContentPage
+{
+}
