@@ -2,7 +2,6 @@
 // members that the project's code uses.
 namespace Android.App
 {
-    [AttributeUsage(AttributeTargets.Class)]
     public sealed class ActivityAttribute : Attribute
     {
         public string? Theme;
@@ -13,15 +12,16 @@ namespace Android.App
         public bool Exported;
     }
 
-    [AttributeUsage(AttributeTargets.Class)]
     public sealed class ApplicationAttribute : Attribute
     {
     }
 
-    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
-    public sealed class IntentFilterAttribute(string[] actions) : Attribute
+    public sealed class IntentFilterAttribute : Attribute
     {
-        public string[] Actions { get; } = actions;
+        public IntentFilterAttribute(string[] actions)
+        {
+        }
+
         public string[]? Categories;
         public string? DataScheme;
     }
