@@ -82,8 +82,8 @@ namespace Quaralix
             builder.Services.AddTransient<RequestTransferOrderPage>();
             builder.Services.AddTransient<RequestTransferOrderDetailsViewModel>();
             builder.Services.AddTransient<RequestTransferOrderDetailsPage>();
-            builder.Services.AddTransient<ICycleCountService, CycleCountService>();
-            builder.Services.AddTransient<ICycleCountLocationService, CycleCountLocationService>();
+            builder.Services.AddSingleton<ICycleCountService, CycleCountService>();
+            builder.Services.AddSingleton<ICycleCountLocationService, CycleCountLocationService>();
             builder.Services.AddTransient<CycleCountViewModel>();
             builder.Services.AddTransient<CycleCountLocationViewModel>();
             builder.Services.AddTransient<CycleCountPage>();

@@ -1,6 +1,7 @@
 using Android.Runtime;
 using Android.Views;
 using Core;
+using Core.SimpleViews.CycleCount.Services;
 using Core.SimpleViews.Dashboard.Services;
 using Core.SimpleViews.Dashboard.Views;
 using Core.SimpleViews.RequestTransferOrder.Services;
@@ -34,6 +35,8 @@ public class MauiProgramTests
             Assert.NotSame(services.GetRequiredService(page), services.GetRequiredService(page));
         Assert.NotSame(services.GetRequiredService<IDashboardService>(), services.GetRequiredService<IDashboardService>());
         Assert.Same(services.GetRequiredService<IRequestTransferOrderService>(), services.GetRequiredService<IRequestTransferOrderService>());
+        Assert.Same(services.GetRequiredService<ICycleCountService>(), services.GetRequiredService<ICycleCountService>());
+        Assert.Same(services.GetRequiredService<ICycleCountLocationService>(), services.GetRequiredService<ICycleCountLocationService>());
     }
 
     [Fact]
